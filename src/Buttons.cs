@@ -14,21 +14,21 @@ public class Buttons : UnityEngine.MonoBehaviour
     {
 
         // 50-pixel squares with 25-pixel screen margins; Button fires once per click.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((float)(UnityEngine.Screen.width - 75), (float)(UnityEngine.Screen.height - 150), (float)50, (float)50), "UP"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(UnityEngine.Screen.width - 75, UnityEngine.Screen.height - 150, 50, 50), "UP"))
         {
         }
         // RepeatButton returns true on every call while held.
-        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect((float)25, (float)(UnityEngine.Screen.height - 150), (float)50, (float)50), "UP"))
+        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(25, UnityEngine.Screen.height - 150, 50, 50), "UP"))
         {
 
         }
 
-        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect((float)25, (float)(UnityEngine.Screen.height - 50), (float)50, (float)50), "LOW"))
+        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(25, UnityEngine.Screen.height - 50, 50, 50), "LOW"))
         {
 
         }
 
-        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect((float)(UnityEngine.Screen.width - 75), (float)(UnityEngine.Screen.height - 50), (float)50, (float)50), "LOW"))
+        if (UnityEngine.GUI.RepeatButton(new UnityEngine.Rect(UnityEngine.Screen.width - 75, UnityEngine.Screen.height - 50, 50, 50), "LOW"))
         {
 
         }
